@@ -13,7 +13,8 @@ namespace GraphABC
 		public static void __InitModule__()
 		{
 			picture = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
-			Graphics.FromImage(picture).Clear(Color.White);
+			using (var graphics = Graphics.FromImage(picture))
+				graphics.Clear(Color.White);
 			var shown = new ManualResetEvent(false);
 			new Thread(() => {
 				window = new Form { BackgroundImage = picture };
