@@ -15,10 +15,9 @@ namespace RandomLines
 			GraphABC.GraphABC.SetWindowHeight(500);
 			PABCSystem.PABCSystem.Read(ref limit);
 			PABCSystem.PABCSystem.Readln();
-			int lineCount = limit;
-			// The loop runs for current = 1..lineCount inclusive; a count of zero or less draws
+			// The loop runs for current = 1..limit inclusive; a count of zero or less draws
 			// nothing and leaves current at 1.
-			current = 1; if (current <= lineCount) while (true) {
+			current = 1; if (current <= limit) while (true) {
 				// Any integer modulo 1 is zero, so this branch runs on every pass.
 				if (current % 1 == 0) {
 					GraphABC.GraphABC.MoveTo(PABCSystem.PABCSystem.Random(500),PABCSystem.PABCSystem.Random(500));
@@ -28,8 +27,8 @@ namespace RandomLines
 					PABCSystem.PABCSystem.Sleep(40);
 				}
 				// Testing before the increment stops the loop without stepping current past
-				// lineCount, so no overflow even at int.MaxValue.
-				if (current >= lineCount)
+				// limit, so no overflow even at int.MaxValue.
+				if (current >= limit)
 				break;
 				current += 1;
 			}
